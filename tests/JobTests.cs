@@ -1,5 +1,7 @@
 using System;
+using System.IO;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Project1;
 using Xunit;
@@ -28,5 +30,34 @@ public class JobTests
         Click(Field<Control>(test, "guna2ImageButton1"));
 
         Assert.True(test.IsDisposed);
+    }
+
+    [Fact]
+    public void TopicTestStartsItsProgram()
+    {
+        string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+        Directory.CreateDirectory(Path.Combine(folder, "testlar"));
+        File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "testlar", "1test.exe"), Path.Combine(folder, "testlar", "1test.exe"));
+        string started = Path.Combine(folder, "started.txt");
+        string before = Environment.CurrentDirectory;
+        Environment.CurrentDirectory = folder;
+        try
+        {
+            Test test = new Test();
+            test.Show();
+            Click(Field<Control>(test, "guna2Button6"));
+            test.Close();
+            string text = "";
+            for (int i = 0; i < 100 && text == ""; i++)
+            {
+                Thread.Sleep(100);
+                text = File.Exists(started) ? File.ReadAllText(started) : "";
+            }
+            Assert.Equal("1test started" + Environment.NewLine, text);
+        }
+        finally
+        {
+            Environment.CurrentDirectory = before;
+        }
     }
 }
