@@ -27,7 +27,7 @@ namespace Project1
             axWindowsMediaPlayer1.Visible=true;
             try
             {
-                axWindowsMediaPlayer1.URL = " videolar"+ @"\" + v + ".mp4";
+                axWindowsMediaPlayer1.URL = "videolar"+ @"\" + v + ".mp4";
             }
             catch (Exception ex)
             {

@@ -60,4 +60,19 @@ public class JobTests
             Environment.CurrentDirectory = before;
         }
     }
+
+    [Fact]
+    public void VideoPlaysItsTopicAndStopsOnClose()
+    {
+        video window = new video("1-mavzu");
+        window.Show();
+        Application.DoEvents();
+        AxWMPLib.AxWindowsMediaPlayer player = Field<AxWMPLib.AxWindowsMediaPlayer>(window, "axWindowsMediaPlayer1");
+        Assert.Equal(@"videolar\1-mavzu.mp4", player.URL);
+
+        Click(Field<Control>(window, "guna2ImageButton1"));
+
+        Assert.Equal("", player.URL);
+        Assert.True(window.IsDisposed);
+    }
 }
