@@ -27,11 +27,13 @@ namespace Project1
             try
             {
 
-                System.Diagnostics.Process process = new System.Diagnostics.Process();
-                // Relative path, resolved against the current working directory; "1test" gives
-                // testlar\1test.exe.
-                process.StartInfo.FileName = "testlar"+@"\"+testname+".exe";
-                process.Start();
+                using (System.Diagnostics.Process process = new System.Diagnostics.Process())
+                {
+                    // Relative path, resolved against the current working directory; "1test" gives
+                    // testlar\1test.exe.
+                    process.StartInfo.FileName = "testlar"+@"\"+testname+".exe";
+                    process.Start();
+                }
             }
             catch (Exception ex)
             {
