@@ -5,13 +5,13 @@ namespace Project1
 {
     public partial class video : Form
     {
-        private string v;
+        private string videoName;
 
-        public video(string vid)
+        public video(string videoName)
         {
             InitializeComponent();
-            // Load fires after the constructor returns, so v is set before video_Load reads it.
-            this.v = vid;
+            // Load fires after the constructor returns, so videoName is set before video_Load reads it.
+            this.videoName = videoName;
         }
 
         private void guna2ImageButton1_Click(object sender, EventArgs e)
@@ -27,7 +27,7 @@ namespace Project1
             axWindowsMediaPlayer1.Visible=true;
             try
             {
-                axWindowsMediaPlayer1.URL = "videolar"+ @"\" + v + ".mp4";
+                axWindowsMediaPlayer1.URL = "videolar"+ @"\" + videoName + ".mp4";
             }
             catch (Exception ex)
             {
